@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class CheckPoint : MonoBehaviour {
+
+	public Transform next;
+
+	public Transform getNext(){
+		return next;
+	}
+}
