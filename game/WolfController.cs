@@ -3,7 +3,7 @@ using System.Timers;
 
 public class WolfController : MonoBehaviour
 {
-	private UnityEngine.NavMeshAgent agent;
+	private NavMeshAgent agent;
 	public Transform checkpoint;
 	public GameObject Wolf;
 
@@ -14,8 +14,7 @@ public class WolfController : MonoBehaviour
 	}
 	void move(){
 		// The current checkpoint must carry a CheckPoint component, or this call throws.
-		var bar = checkpoint.GetComponent<CheckPoint> ();
-		checkpoint=bar.getNext();
+		checkpoint=checkpoint.GetComponent<CheckPoint> ().getNext();
 		Wolf.transform.position = checkpoint.position;
 		// Rescheduling here keeps one jump per minute.
 		Invoke("move", 60);
