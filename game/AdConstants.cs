@@ -58,7 +58,7 @@ public enum AdMonth {
 	OCTOBER,
 
 	/// <summary>
-	/// Novermber
+	/// November
 	/// </summary>
 	NOVEMBER,
 
